@@ -22,6 +22,18 @@ protected global_asax ApplicationInstance {
     }
 }
 
+// Web Pages 3.2 has no EndContext(): remember the span that BeginContext opened, and close that one.
+private Tuple<int, int, bool> context;
+
+private new void BeginContext(int position, int length, bool isLiteral) {
+    context = Tuple.Create(position, length, isLiteral);
+    base.BeginContext(position, length, isLiteral);
+}
+
+private void EndContext() {
+    base.EndContext(context.Item1, context.Item2, context.Item3);
+}
+
 /// <summary>
 /// Each BeginContext/EndContext pair marks the template span (offset, length, literal flag) for
 /// exactly one write. Keep one write inside each pair when editing.

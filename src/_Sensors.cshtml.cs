@@ -8,6 +8,7 @@ namespace ASP {
     /// is emitted as markup, and client script bound through data-bind attributes drives all
     /// behaviour.
     /// </summary>
+    [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Inventory/_Sensors.cshtml")]
     public class _Page_Views_Inventory__Sensors_cshtml : System.Web.Mvc.WebViewPage<object> {
         
 

@@ -35,6 +35,7 @@ namespace ASP
     /// and array maps a numeric value to { value, text }. Any script that reads these tables uses
     /// these property names, so it must change along with them.
     /// </summary>
+    [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Shared/_TranslateJS.cshtml")]
     public class _Page_Views_Shared__TranslateJS_cshtml : System.Web.Mvc.WebViewPage<Dalnetia.Models.BaseViewModel>
     {
         public _Page_Views_Shared__TranslateJS_cshtml()

@@ -40,7 +40,7 @@ namespace ASP {
         }
         public override void Execute() {
 WriteLiteral("<div class=\"row\">\r\n    <div class=\"col-md-4\">\r\n        <div class=\"filters sensorSetsFilter\">\r\n            <div>\r\n             " +
-"   <label for=\"searchPants\" class=\"control-label\">");
+"   <label for=\"searchSensorSets\" class=\"control-label\">");
 
             
             #line 10 "..\..\Views\Inventory\_SensorSets.cshtml"
@@ -49,7 +49,7 @@ WriteLiteral("<div class=\"row\">\r\n    <div class=\"col-md-4\">\r\n        <di
             
             #line default
             #line hidden
-WriteLiteral("</label>\r\n                <input id=\"searchPants\"\r\n                       cl" +
+WriteLiteral("</label>\r\n                <input id=\"searchSensorSets\"\r\n                       cl" +
 "ass=\"form-control\"\r\n                       type=\"text\"\r\n                       p" +
 "laceholder=\"");
 

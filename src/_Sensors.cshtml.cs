@@ -88,7 +88,7 @@ EndContext();
 BeginContext(188, 18, true);
 // This must stay equal to the search input's id below, or clicking the label no longer focuses the
 // box.
-WriteLiteral(" for=\"searchPants\"");
+WriteLiteral(" for=\"searchSensors\"");
 
 EndContext();
 
@@ -113,7 +113,7 @@ WriteLiteral("</label>\r\n                    <input");
 EndContext();
 
 BeginContext(287, 17, true);
-WriteLiteral(" id=\"searchPants\"");
+WriteLiteral(" id=\"searchSensors\"");
 
 EndContext();
 

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -56,6 +57,9 @@ namespace Dalnetia.Tests
             Assert.Contains("<script type=\"text/x-kendo-template\" id=\"sensors-qastatuses-template\">", page);
             Assert.Contains("QA checklist", page);
             Assert.Contains("var Enums = {};", page);
+            // Each id stands once on the page, so each tab's label focuses its own search box.
+            var ids = Regex.Matches(page, " id=\"([^\"]+)\"").Select(match => match.Groups[1].Value);
+            Assert.Empty(ids.GroupBy(id => id).Where(group => group.Count() > 1).Select(group => group.Key));
         }
 
         [Fact]

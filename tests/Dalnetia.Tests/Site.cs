@@ -13,6 +13,7 @@ namespace Dalnetia.Tests
     public sealed class Site : IDisposable
     {
         private readonly Process process;
+        private readonly string copy;
         private readonly HttpClient client = new HttpClient(new HttpClientHandler { UseProxy = false });
 
         public Site()
@@ -26,7 +27,10 @@ namespace Dalnetia.Tests
             {
                 top = Path.GetDirectoryName(top);
             }
-            process = Process.Start("bash", new[] { Path.Combine(top, "start.sh"), port.ToString() });
+            // Start a copy of the checkout whose path holds a space, as a checkout's may.
+            copy = Path.Combine(Directory.CreateTempSubdirectory().FullName, "back end");
+            Copy(top, copy);
+            process = Process.Start("bash", new[] { Path.Combine(copy, "start.sh"), port.ToString() });
             client.BaseAddress = new Uri("http://127.0.0.1:" + port + "/");
             // The first request waits while Mono compiles the site.
             for (var seconds = 0; ; seconds++)
@@ -43,6 +47,24 @@ namespace Dalnetia.Tests
             }
         }
 
+        // The files and folders of a checkout, without git's folder and the build's.
+        private static void Copy(string from, string to)
+        {
+            Directory.CreateDirectory(to);
+            foreach (var file in Directory.GetFiles(from))
+            {
+                File.Copy(file, Path.Combine(to, Path.GetFileName(file)));
+            }
+            foreach (var folder in Directory.GetDirectories(from))
+            {
+                var name = Path.GetFileName(folder);
+                if (name != ".git" && name != "bin" && name != "obj")
+                {
+                    Copy(folder, Path.Combine(to, name));
+                }
+            }
+        }
+
         public string Get(string path)
         {
             var response = client.GetAsync(path).GetAwaiter().GetResult();
@@ -55,6 +77,7 @@ namespace Dalnetia.Tests
             // SIGTERM lets start.sh stop the host and nginx.
             Process.Start("kill", new[] { "-TERM", process.Id.ToString() }).WaitForExit();
             process.WaitForExit();
+            Directory.Delete(Path.GetDirectoryName(copy), true);
         }
     }
 

@@ -60,9 +60,7 @@ WriteLiteral("\r\n<br/>\r\n<br />\r\nEmail: ");
 
             
             #line 11 "..\..\Views\Email\SupportEmail.cshtml"
-     // The cast reads Email as declared on EmailViewModel. A member of the same name on
-     // SupportEmailViewModel would otherwise be chosen.
-     Write(((Dalnetia.Models.EmailViewModel)Model).Email);
+     Write(Model.Email);
 
             
             #line default

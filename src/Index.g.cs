@@ -24,7 +24,6 @@ namespace ASP
     
     #line default
     #line hidden
-    using System.Web.UI;
     
     #line 2 "..\..\Views\Inventory\Index.cshtml"
     using System.Web.UI.WebControls;

@@ -88,15 +88,9 @@ namespace ASP {
     #line default
     #line hidden
     
-    using System.Web;
     using System.Web.Helpers;
     using System.Web.Security;
     using System.Web.UI;
-    using System.Web.Mvc;
-    using System.Web.Mvc.Ajax;
-    using System.Web.Mvc.Html;
-    using System.Web.Optimization;
-    using System.Web.Routing;
     using System.Web.WebPages;
     using Dalnetia;
     
